@@ -4,7 +4,7 @@ namespace Welbetor.IA.iPCS.CENTUMVP.ENG.TestFunc.UacsSimGuiResource.Example {
     
     /// <summary>
     /// Prints a handful of the tool's texts through the properties of Resource. The first
-    /// argument, when given, is a culture name such as fr that Resource.Culture is set to;
+    /// argument, when given, is a culture name such as ja or fr that Resource.Culture is set to;
     /// without it, the thread's CurrentUICulture decides.
     /// </summary>
     internal static class Program {

@@ -2,6 +2,7 @@ namespace Welbetor.IA.iPCS.CENTUMVP.ENG.TestFunc.UacsSimGuiResource.Tests {
     using System.Globalization;
     using System.Linq;
     using System.Reflection;
+    using System.Resources;
     using Xunit;
     
     /// <summary>
@@ -34,6 +35,31 @@ namespace Welbetor.IA.iPCS.CENTUMVP.ENG.TestFunc.UacsSimGuiResource.Tests {
             Assert.Same(Resource.ResourceManager, Resource.ResourceManager);
             foreach (PropertyInfo text in Texts) {
                 Assert.Equal(text.GetValue(null), Resource.ResourceManager.GetString(text.Name, null));
+            }
+        }
+        
+        [Fact]
+        public void CultureOrElseTheThreadsUICultureChoosesTheTable() {
+            CultureInfo japanese = new CultureInfo("ja");
+            CultureInfo threadCulture = CultureInfo.CurrentUICulture;
+            ResourceSet japaneseTable = Resource.ResourceManager.GetResourceSet(japanese, true, false);
+            Assert.NotNull(japaneseTable);
+            CultureInfo.CurrentUICulture = japanese;
+            try {
+                foreach (PropertyInfo text in Texts) {
+                    string japaneseText = japaneseTable.GetString(text.Name);
+                    Assert.NotNull(japaneseText);
+                    Resource.Culture = japanese;
+                    Assert.Equal(japaneseText, text.GetValue(null));
+                    Resource.Culture = new CultureInfo("fr");
+                    Assert.Equal(Resource.ResourceManager.GetString(text.Name, CultureInfo.InvariantCulture), text.GetValue(null));
+                    Resource.Culture = null;
+                    Assert.Equal(japaneseText, text.GetValue(null));
+                }
+            }
+            finally {
+                Resource.Culture = null;
+                CultureInfo.CurrentUICulture = threadCulture;
             }
         }
     }
