@@ -41,6 +41,7 @@ namespace Welbetor.IA.iPCS.CENTUMVP.ENG.TestFunc.UacsSimGuiResource.Tests {
         [Fact]
         public void CultureOrElseTheThreadsUICultureChoosesTheTable() {
             CultureInfo japanese = new CultureInfo("ja");
+            CultureInfo french = new CultureInfo("fr");
             CultureInfo threadCulture = CultureInfo.CurrentUICulture;
             ResourceSet japaneseTable = Resource.ResourceManager.GetResourceSet(japanese, true, false);
             Assert.NotNull(japaneseTable);
@@ -51,7 +52,7 @@ namespace Welbetor.IA.iPCS.CENTUMVP.ENG.TestFunc.UacsSimGuiResource.Tests {
                     Assert.NotNull(japaneseText);
                     Resource.Culture = japanese;
                     Assert.Equal(japaneseText, text.GetValue(null));
-                    Resource.Culture = new CultureInfo("fr");
+                    Resource.Culture = french;
                     Assert.Equal(Resource.ResourceManager.GetString(text.Name, CultureInfo.InvariantCulture), text.GetValue(null));
                     Resource.Culture = null;
                     Assert.Equal(japaneseText, text.GetValue(null));
